@@ -1,0 +1,42 @@
+using System;
+using System.Configuration;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace BravaTec.EasyMoneyBasic.Configuration.MainFormStartStatus
+{
+   public class MainFormStartStatusOption : ConfigurationSection, IDisposable
+   {
+      [ConfigurationProperty("CurrentActivePage")]
+      public string CurrentActivePage { set { base["CurrentActivePage"] = value; } }
+
+      [ConfigurationProperty("FormLastState")]
+      public FormWindowState FormLastState { get; set; }
+
+      [ConfigurationProperty("FormLastPosition")]
+      public Point FormLastPosition { get; set; }
+
+      [ConfigurationProperty("FormLastSize")]
+      public Size FormLastSize { get; set; }
+
+      public void Dispose()
+      {
+         // No finalizer is declared here, so this call only stops finalization for any derived
+         // type that adds one.
+         GC.SuppressFinalize(this);
+      }
+
+      public MainFormStartStatusOption()
+      {
+      }
+
+      /// <summary>
+      /// Runs BravaTecBase.Startup once per AppDomain, before the first instance is created or any
+      /// static member is used, so loading this section from configuration triggers it.
+      /// </summary>
+      static MainFormStartStatusOption()
+      {
+         BravaTecBase.Startup();
+      }
+   }
+}
