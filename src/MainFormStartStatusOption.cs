@@ -11,13 +11,13 @@ namespace BravaTec.EasyMoneyBasic.Configuration.MainFormStartStatus
       public string CurrentActivePage { set { base["CurrentActivePage"] = value; } }
 
       [ConfigurationProperty("FormLastState")]
-      public FormWindowState FormLastState { get; set; }
+      public FormWindowState FormLastState { get { return (FormWindowState)base["FormLastState"]; } set { base["FormLastState"] = value; } }
 
       [ConfigurationProperty("FormLastPosition")]
-      public Point FormLastPosition { get; set; }
+      public Point FormLastPosition { get { return (Point)base["FormLastPosition"]; } set { base["FormLastPosition"] = value; } }
 
       [ConfigurationProperty("FormLastSize")]
-      public Size FormLastSize { get; set; }
+      public Size FormLastSize { get { return (Size)base["FormLastSize"]; } set { base["FormLastSize"] = value; } }
 
       public void Dispose()
       {
